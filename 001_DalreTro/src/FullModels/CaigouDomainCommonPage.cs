@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using Newtonsoft.Json;
+
+namespace DalreTro.FullModels
+{
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.0.27.0 (Newtonsoft.Json v10.0.0.0)")]
+    public class CaigouDomainCommonPage 
+    {
+        [JsonProperty("datas", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        public System.Collections.Generic.ICollection<CaigouDomainProductProductCoop> Datas { get; set; }
+
+        [JsonProperty("total", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        public int? Total { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+namespace DalreTro.FullModels {
+    using Newtonsoft.Json;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.0.27.0 (Newtonsoft.Json v10.0.0.0)")]
+    public partial class CnIxvonexOpenOfficialsiteSeoSetOfferMetaInfosResult
+    {
+    
+        public long? _10050 { get; set; }
+    
+        public long? _10000 { get; set; }
+    
+        public long? _10020 { get; set; }
+    
+    }
+}

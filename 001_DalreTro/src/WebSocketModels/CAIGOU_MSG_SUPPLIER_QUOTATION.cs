@@ -1,0 +1,41 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.ComponentModel.DataAnnotations;
+
+namespace DalreTro.WebSocketModels
+{
+    using System = global::System;
+
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.0.27.0 (Newtonsoft.Json v10.0.0.0)")]
+
+    public class CAIGOU_MSG_SUPPLIER_QUOTATION
+    {
+        [JsonProperty("quotationId", Required = Required.Always)]
+
+        public long QuotationId { get; set; }
+
+
+        [JsonProperty("buyOfferId", Required = Required.Always)]
+
+        public long BuyOfferId { get; set; }
+
+
+        [JsonProperty("prId", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        public string PrId { get; set; }
+
+
+        [JsonProperty("supplierMemberId", Required = Required.Always)]
+        [Required(AllowEmptyStrings = true)]
+        public string SupplierMemberId { get; set; }
+
+
+        public string ToJson() {
+            return JsonConvert.SerializeObject(this);
+        }
+
+        public static CAIGOU_MSG_SUPPLIER_QUOTATION FromJson(string data) {
+            return JsonConvert.DeserializeObject<CAIGOU_MSG_SUPPLIER_QUOTATION>(data);
+        }
+
+    }
+}
