@@ -13,7 +13,7 @@ namespace Mellatec.Web.Diagnostics.Pages
     public class ConfigEnvPage : BasePage
     {
         // 视为敏感信息的关键字
-        private static readonly string[] _sensitiveWords = { "password", "pwd", "secret", "token", "key" };
+        private static readonly string[] _sensitiveWords = { "password", "passwd", "secret", "token", "credential", "key" };
 
         public override void Render(HttpContext context)
         {
