@@ -453,5 +453,70 @@ namespace DalreTro
                 return await CnIxvonexOpenIxvonexShowwindowDoRecommendOffersAsync(offerIds);
             }).GetAwaiter().GetResult();
         }
+
+        public async System.Threading.Tasks.Task<DalreTro.FullModels.CnIxvonexOpenIxvonexShowwindowDoRecommendOffersResult> CnIxvonexOpenIxvonexShowwindowDoRecommendOffersAsync(System.Collections.Generic.IEnumerable<string> offerIds, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            var urlBuilder_ = new System.Text.StringBuilder();
+            urlBuilder_.Append(BaseUrl != null ? BaseUrl.TrimEnd('/') : "").Append("/openapi/param2/1/cn.ixvonex.open/ixvonex.showwindow.doRecommendOffers/{AppKey}");
+
+            var client_ = _httpClient;
+            using (var request_ = new System.Net.Http.HttpRequestMessage())
+            {
+                var boundary_ = System.Guid.NewGuid().ToString();
+                var content_ = new System.Net.Http.MultipartFormDataContent(boundary_);
+                content_.Headers.Remove("Content-Type");
+                content_.Headers.TryAddWithoutValidation("Content-Type", "multipart/form-data; boundary=" + boundary_);
+                if (offerIds == null)
+                    throw new System.ArgumentNullException("offerIds");
+                else
+                    content_.Add(new System.Net.Http.StringContent(ConvertToString(offerIds, System.Globalization.CultureInfo.InvariantCulture)), "offerIds");
+                request_.Content = content_;
+                request_.Method = new System.Net.Http.HttpMethod("POST");
+                request_.Headers.Accept.Add(System.Net.Http.Headers.MediaTypeWithQualityHeaderValue.Parse("application/json"));
+
+                PrepareRequest(client_, request_, urlBuilder_);
+                var url_ = urlBuilder_.ToString();
+                request_.RequestUri = new System.Uri(url_, System.UriKind.RelativeOrAbsolute);
+
+                PrepareRequest(client_, request_, url_);
+
+                var response_ = await client_.SendAsync(request_, System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
+                try
+                {
+                    var headers_ = System.Linq.Enumerable.ToDictionary(response_.Headers, h_ => h_.Key, h_ => h_.Value);
+                    if (response_.Content != null && response_.Content.Headers != null)
+                    {
+                        foreach (var item_ in response_.Content.Headers)
+                            headers_[item_.Key] = item_.Value;
+                    }
+
+                    var status_ = ((int)response_.StatusCode).ToString();
+                    if (status_ == "400")
+                    {
+                        var objectResponse_ = await ReadObjectResponseAsync<DalreTro.FullModels.ErrorResponse>(response_, headers_).ConfigureAwait(false);
+                        throw new ApiException<DalreTro.FullModels.ErrorResponse>("A server side error occurred.", (int)response_.StatusCode, objectResponse_.Text, headers_, objectResponse_.Object, null);
+                    }
+                    else
+                    if (status_ == "200")
+                    {
+                        var objectResponse_ = await ReadObjectResponseAsync<DalreTro.FullModels.CnIxvonexOpenIxvonexShowwindowDoRecommendOffersResult>(response_, headers_).ConfigureAwait(false);
+                        return objectResponse_.Object;
+                    }
+                    else
+                    if (status_ != "200" && status_ != "204")
+                    {
+                        var responseData_ = response_.Content == null ? null : await response_.Content.ReadAsStringAsync().ConfigureAwait(false);
+                        throw new ApiException("The HTTP status code of the response was not expected (" + (int)response_.StatusCode + ").", (int)response_.StatusCode, responseData_, headers_, null);
+                    }
+
+                    return default(DalreTro.FullModels.CnIxvonexOpenIxvonexShowwindowDoRecommendOffersResult);
+                }
+                finally
+                {
+                    if (response_ != null)
+                        response_.Dispose();
+                }
+            }
+        }
     }
 }

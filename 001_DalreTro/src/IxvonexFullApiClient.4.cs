@@ -572,5 +572,80 @@ namespace DalreTro {
         {
             return System.Threading.Tasks.Task.Run(async () => await this.ComAliexpressPgIxvonexAePgFuiouQueryTransferAsync(data)).GetAwaiter().GetResult();
         }
+
+        public async System.Threading.Tasks.Task<global::DalreTro.FullModels.Response9> ComAliexpressPgIxvonexAePgFuiouQueryTransferAsync(global::System.Collections.Generic.IDictionary<string, string> data, global::System.Threading.CancellationToken cancellationToken = default)
+        {
+            if (data == null)
+                throw new System.ArgumentNullException("data");
+    
+            var urlBuilder_ = new global::System.Text.StringBuilder();
+            urlBuilder_.Append(BaseUrl != null ? BaseUrl.TrimEnd('/') : "").Append("/openapi/param2/1/com.aliexpress.pg/ixvonex.ae.pg.fuiou.queryTransfer/{AppKey}");
+    
+            var client_ = _httpClient;
+            using (var request_ = new global::System.Net.Http.HttpRequestMessage())
+            {
+                var boundary_ = global::System.Guid.NewGuid().ToString();
+                var content_ = new global::System.Net.Http.MultipartFormDataContent(boundary_);
+                content_.Headers.Remove("Content-Type");
+                content_.Headers.TryAddWithoutValidation("Content-Type", "multipart/form-data; boundary=" + boundary_);
+                content_.Add(new global::System.Net.Http.StringContent(ConvertToString(data, global::System.Globalization.CultureInfo.InvariantCulture)), "data");
+                request_.Content = content_;
+                request_.Method = new global::System.Net.Http.HttpMethod("POST");
+                request_.Headers.Accept.Add(global::System.Net.Http.Headers.MediaTypeWithQualityHeaderValue.Parse("application/json"));
+    
+                PrepareRequest(client_, request_, urlBuilder_);
+    
+                var url_ = urlBuilder_.ToString();
+                request_.RequestUri = new global::System.Uri(url_, global::System.UriKind.RelativeOrAbsolute);
+    
+                PrepareRequest(client_, request_, url_);
+    
+                var response_ = await client_.SendAsync(request_, global::System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
+                
+                try
+                {
+                    var headers_ = global::System.Linq.Enumerable.ToDictionary(response_.Headers, h_ => h_.Key, h_ => h_.Value);
+                    if (response_.Content != null && response_.Content.Headers != null)
+                    {
+                        foreach (var item_ in response_.Content.Headers)
+                            headers_[item_.Key] = item_.Value;
+                    }
+    
+                    switch (((int)response_.StatusCode).ToString())
+                    {
+                        case "400":
+                    {
+                        var objectResponse_ = await ReadObjectResponseAsync<DalreTro.FullModels.ErrorResponse>(response_, headers_).ConfigureAwait(false);
+                        throw new ApiException<DalreTro.FullModels.ErrorResponse>("A server side error occurred.", (int)response_.StatusCode, objectResponse_.Text, headers_, objectResponse_.Object, null);
+                    }
+                        case "200":
+                    {
+                        var objectResponse_ = await ReadObjectResponseAsync<DalreTro.FullModels.Response9>(response_, headers_).ConfigureAwait(false);
+                        return objectResponse_.Object;
+                    }
+                        case "204":
+                            return null;
+                        default:
+                        {
+                            string responseText_;
+                            if (response_.Content == null) {
+                                responseText_ = null;
+                            }
+                            else {
+                                responseText_ = await response_.Content.ReadAsStringAsync().ConfigureAwait(false);
+                            }
+                           
+                            var responseData_ = responseText_;
+                            throw new ApiException("The HTTP status code of the response was not expected (" + (int)response_.StatusCode + ").", (int)response_.StatusCode, responseData_, headers_, null);
+                        }
+                    }
+                }
+                finally
+                {
+                    if (response_ != null)
+                        response_.Dispose();
+                }
+            }
+        }
     }
 }

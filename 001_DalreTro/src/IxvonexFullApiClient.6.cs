@@ -428,6 +428,58 @@ namespace DalreTro
 	    {
 	        return System.Threading.Tasks.Task.Run(async () => await ComIxvonexPgIxvonexB2bPgFuiouPurchaseNotificationAsync()).GetAwaiter().GetResult();
 	    }
+
+	    public async System.Threading.Tasks.Task<DalreTro.FullModels.Response13> ComIxvonexPgIxvonexB2bPgFuiouPurchaseNotificationAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+		{
+			var url_ = new System.Text.StringBuilder();
+			url_.Append(BaseUrl != null ? BaseUrl.TrimEnd('/') : "").Append("/openapi/param2/1/com.ixvonex.pg/ixvonex.b2b.pg.fuiou.purchase.notification/{AppKey}");
+			var client_ = _httpClient;
+			using (var request_ = new System.Net.Http.HttpRequestMessage())
+			{
+				request_.Content = new System.Net.Http.StringContent(string.Empty, System.Text.Encoding.UTF8, "application/json");
+				request_.Method = new System.Net.Http.HttpMethod("POST");
+				request_.Headers.Accept.Add(System.Net.Http.Headers.MediaTypeWithQualityHeaderValue.Parse("application/json"));
+	
+				PrepareRequest(client_, request_, url_);
+	
+				var url = url_.ToString();
+				request_.RequestUri = new System.Uri(url, System.UriKind.RelativeOrAbsolute);
+	
+				PrepareRequest(client_, request_, url);
+	
+				var response_ = await client_.SendAsync(request_, System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
+				try
+				{
+					var headers_ = System.Linq.Enumerable.ToDictionary(response_.Headers, h_ => h_.Key, h_ => h_.Value);
+					if (response_.Content != null && response_.Content.Headers != null)
+					{
+						foreach (var item_ in response_.Content.Headers)
+							headers_[item_.Key] = item_.Value;
+					}
+	
+					switch (((int)response_.StatusCode).ToString())
+					{
+						case "400": 
+                            var objectResponse_ = await ReadObjectResponseAsync<DalreTro.FullModels.ErrorResponse>(response_, headers_).ConfigureAwait(false);
+                        throw new ApiException<DalreTro.FullModels.ErrorResponse>("A server side error occurred.", (int)response_.StatusCode, objectResponse_.Text, headers_, objectResponse_.Object, null);
+                        case "200": 
+                            var objectResponse2_ = await ReadObjectResponseAsync<DalreTro.FullModels.Response13>(response_, headers_).ConfigureAwait(false);
+                            return objectResponse2_.Object;
+                        default:
+                            if (((int)response_.StatusCode) != 200 && ((int)response_.StatusCode) != 204)
+                                throw new ApiException("The HTTP status code of the response was not expected (" + ((int)response_.StatusCode) + ").", (int)response_.StatusCode, response_.Content == null ? null : await response_.Content.ReadAsStringAsync().ConfigureAwait(false), headers_, null);
+                            break;
+					}
+	
+					return default(DalreTro.FullModels.Response13);
+				}
+				finally
+				{
+					if (response_ != null) 
+						response_.Dispose();
+				}
+			}
+		}
 	}
 
 	#pragma warning restore // Enable all warnings

@@ -16,6 +16,12 @@ namespace DalreTro
 		private System.Net.Http.HttpClient _httpClient;
 		public string BaseUrl { get; set; }
 
+		public IxvonexFullApiClient(string baseUrl, string appKey, System.Net.Http.HttpClient httpClient) : base(appKey)
+		{
+			BaseUrl = baseUrl;
+			_httpClient = httpClient;
+		}
+
 		public async System.Threading.Tasks.Task<AliexpressOpenApiEditAeProductResult> AliexpressOpenApiEditAeProductAsync(string productId, string detail, System.Collections.Generic.IEnumerable<DalreTro.FullModels.AeopAeProductSKUs> aeopAeProductSKUs, int categoryId, string subject, string imageURLs, System.Collections.Generic.IEnumerable<DalreTro.FullModels.AeopAeProductPropertys> aeopAeProductPropertys, int? deliveryTime = null, long? promiseTemplateId = null, string productPrice = null, int? freightTemplateId = null, int? productUnit = null, bool? packageType = null, int? lotNum = null, int? packageLength = null, int? packageWidth = null, int? packageHeight = null, string grossWeight = null, bool? isPackSell = null, int? baseUnit = null, int? addUnit = null, string addWeight = null, int? wsValidNum = null, int? bulkOrder = null, int? bulkDiscount = null, long? groupId = null, string reduceStrategy = null, string currencyCode = null, System.DateTimeOffset? couponStartDate = null, System.DateTimeOffset? couponEndDate = null, string mobileDetail = null, DalreTro.FullModels.IxvonexProductAeopAEMultimedia aeopAEMultimedia = null, DalreTro.FullModels.IxvonexProductNationalQuoteConfiguration aeopNationalQuoteConfiguration = null, System.Threading.CancellationToken cancellationToken = default)
 		{
 			var urlBuilder_ = new System.Text.StringBuilder();
@@ -372,6 +378,73 @@ namespace DalreTro
 		public AliexpressOpenApiUploadImageResult AliexpressOpenApiUploadImage(string fileName, string groupId = null)
 		{
 			return System.Threading.Tasks.Task.Run<DalreTro.FullModels.AliexpressOpenApiUploadImageResult>(async () => { return await AliexpressOpenApiUploadImageAsync(fileName, groupId, System.Threading.CancellationToken.None); }).GetAwaiter().GetResult();
+		}
+
+		public async System.Threading.Tasks.Task<DalreTro.FullModels.AliexpressOpenApiUploadImageResult> AliexpressOpenApiUploadImageAsync(string fileName, string groupId = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+		{
+			var urlBuilder_ = new System.Text.StringBuilder();
+			urlBuilder_.Append(BaseUrl != null ? BaseUrl.TrimEnd('/') : "").Append("/openapi/param2/1/aliexpress.open/api.uploadImage/{AppKey}");
+
+			var client_ = _httpClient;
+			using (var request_ = new System.Net.Http.HttpRequestMessage())
+			{
+				var boundary_ = System.Guid.NewGuid().ToString();
+				var content_ = new System.Net.Http.MultipartFormDataContent(boundary_);
+				content_.Headers.Remove("Content-Type");
+				content_.Headers.TryAddWithoutValidation("Content-Type", "multipart/form-data; boundary=" + boundary_);
+				if (fileName == null)
+					throw new System.ArgumentNullException("fileName");
+				else
+					content_.Add(new System.Net.Http.StringContent(ConvertToString(fileName, System.Globalization.CultureInfo.InvariantCulture)), "fileName");
+				if (groupId != null)
+					content_.Add(new System.Net.Http.StringContent(ConvertToString(groupId, System.Globalization.CultureInfo.InvariantCulture)), "groupId");
+				request_.Content = content_;
+				request_.Method = new System.Net.Http.HttpMethod("POST");
+				request_.Headers.Accept.Add(System.Net.Http.Headers.MediaTypeWithQualityHeaderValue.Parse("application/json"));
+
+				PrepareRequest(client_, request_, urlBuilder_);
+				var url_ = urlBuilder_.ToString();
+				request_.RequestUri = new System.Uri(url_, System.UriKind.RelativeOrAbsolute);
+
+				PrepareRequest(client_, request_, url_);
+
+				var response_ = await client_.SendAsync(request_, System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
+				try
+				{
+					var headers_ = System.Linq.Enumerable.ToDictionary(response_.Headers, h_ => h_.Key, h_ => h_.Value);
+					if (response_.Content != null && response_.Content.Headers != null)
+					{
+						foreach (var item_ in response_.Content.Headers)
+							headers_[item_.Key] = item_.Value;
+					}
+
+					var status_ = ((int)response_.StatusCode).ToString();
+					if (status_ == "400")
+					{
+						var objectResponse_ = await ReadObjectResponseAsync<DalreTro.FullModels.ErrorResponse>(response_, headers_).ConfigureAwait(false);
+						throw new ApiException<DalreTro.FullModels.ErrorResponse>("A server side error occurred.", (int)response_.StatusCode, objectResponse_.Text, headers_, objectResponse_.Object, null);
+					}
+					else
+					if (status_ == "200")
+					{
+						var objectResponse_ = await ReadObjectResponseAsync<DalreTro.FullModels.AliexpressOpenApiUploadImageResult>(response_, headers_).ConfigureAwait(false);
+						return objectResponse_.Object;
+					}
+					else
+					if (status_ != "200" && status_ != "204")
+					{
+						var responseData_ = response_.Content == null ? null : await response_.Content.ReadAsStringAsync().ConfigureAwait(false);
+						throw new ApiException("The HTTP status code of the response was not expected (" + (int)response_.StatusCode + ").", (int)response_.StatusCode, responseData_, headers_, null);
+					}
+
+					return default(DalreTro.FullModels.AliexpressOpenApiUploadImageResult);
+				}
+				finally
+				{
+					if (response_ != null)
+						response_.Dispose();
+				}
+			}
 		}
 	}
 }

@@ -4,6 +4,18 @@ namespace DalreTro {
     
     
     public partial class IxvonexStandardApiClient : IxvonexApiClientBase, IIxvonexStandardApiClient {
+        private System.Net.Http.HttpClient _httpClient;
+        public string BaseUrl { get; set; }
+
+        public IxvonexStandardApiClient(string baseUrl, string appKey, System.Net.Http.HttpClient httpClient) : base(appKey)
+        {
+            BaseUrl = baseUrl;
+            _httpClient = httpClient;
+        }
+
+        public DalreTro.StandardModels.Response34 CaigouApiBuyofferPostBuyoffer(string subject, System.Collections.Generic.IEnumerable<string> items, string contact, string phone, System.DateTimeOffset gmtQuotationExpire, long? subUserId = null, string description = null, string receiveAddressProvince = null, string receiveAddressCity = null, string receiveAddressCounty = null, System.Collections.Generic.IEnumerable<string> expectedSupplierAreas = null, string invoiceRequirement = null, bool? supportAlipayGuaranteeTrade = null, System.Collections.Generic.IEnumerable<string> certificateIds = null, System.Collections.Generic.IEnumerable<string> otherCertificateNames = null, long? regCapital = null, string prId = null, System.Collections.Generic.IEnumerable<string> attachmentIdList = null, bool? visibleAfterEndQuote = null, bool? includeTax = null, bool? quoteHasPostFee = null, bool? allowPartOffer = null, bool? open = null, bool? openToPortal = null, string processTemplateCode = null, string transToolType = null, System.Collections.Generic.IEnumerable<string> supplierAreas = null, string needSignAgreement = null, string subBizType = null, string sourceMethodType = null, System.Collections.Generic.IEnumerable<string> supplierMemberIds = null, System.DateTimeOffset? gmtProtocolStart = null, System.DateTimeOffset? gmtProtocolEnd = null, string receiveStreetAddress = null, string onlineShoppingDesc = null, System.Collections.Generic.IEnumerable<string> onlineShoppingAttachList = null, System.DateTimeOffset? gmtReceiveBeginDate = null, System.DateTimeOffset? gmtReceive = null, System.Collections.Generic.IEnumerable<string> supplierLoginIds = null, string purchaseNoteType = null, int? deliveryPeriod = null, string balanceDateType = null, string balanceDateValue = null, bool? allmysupplier = null, bool? selectedmysupplier = null, bool? openContact2All = null, bool? needAudit4OpenContact = null, bool? openContactBeforeQuote = null, string invoiceSubType = null, bool? supplierCanModifyQuantity = null, bool? supplierCantModifyProtocalDate = null) {
+            return System.Threading.Tasks.Task.Run(async () => await CaigouApiBuyofferPostBuyofferAsync(subject, items, contact, phone, gmtQuotationExpire, subUserId, description, receiveAddressProvince, receiveAddressCity, receiveAddressCounty, expectedSupplierAreas, invoiceRequirement, supportAlipayGuaranteeTrade, certificateIds, otherCertificateNames, regCapital, prId, attachmentIdList, visibleAfterEndQuote, includeTax, quoteHasPostFee, allowPartOffer, open, openToPortal, processTemplateCode, transToolType, supplierAreas, needSignAgreement, subBizType, sourceMethodType, supplierMemberIds, gmtProtocolStart, gmtProtocolEnd, receiveStreetAddress, onlineShoppingDesc, onlineShoppingAttachList, gmtReceiveBeginDate, gmtReceive, supplierLoginIds, purchaseNoteType, deliveryPeriod, balanceDateType, balanceDateValue, allmysupplier, selectedmysupplier, openContact2All, needAudit4OpenContact, openContactBeforeQuote, invoiceSubType, supplierCanModifyQuantity, supplierCantModifyProtocalDate, System.Threading.CancellationToken.None)).GetAwaiter().GetResult();
+        }
 
         /// <summary>
         /// 创建采购单

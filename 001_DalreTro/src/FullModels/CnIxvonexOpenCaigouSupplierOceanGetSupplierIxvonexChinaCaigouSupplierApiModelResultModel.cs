@@ -1,7 +1,6 @@
-using System = global::System;
-
 namespace DalreTro.FullModels
 {
+    using System = global::System;
     /// <summary>
     /// Response wrapper for a supplier lookup. Every property is nullable and omitted from output
     /// when null, so an absent field and a null field read the same after a round trip.

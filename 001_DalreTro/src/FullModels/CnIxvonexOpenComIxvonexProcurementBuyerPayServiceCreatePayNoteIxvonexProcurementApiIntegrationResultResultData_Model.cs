@@ -1,7 +1,6 @@
-using System = global::System;
-
 namespace DalreTro.FullModels
 {
+    using System = global::System;
     /// <summary>
     /// Result of creating a pay note. The note identifiers are returned as a list of longs.
     /// </summary>

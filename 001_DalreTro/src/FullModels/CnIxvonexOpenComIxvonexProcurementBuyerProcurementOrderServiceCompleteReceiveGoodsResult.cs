@@ -1,7 +1,6 @@
-using System = global::System;
-
 namespace DalreTro.FullModels
 {
+    using System = global::System;
     /// <summary>
     /// Outer envelope for completing a goods receipt. The success flag appears here and again
     /// inside Data, and the two are separate values.

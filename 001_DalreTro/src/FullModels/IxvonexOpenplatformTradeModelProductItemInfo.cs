@@ -1,7 +1,6 @@
-using System = global::System;
-
 namespace DalreTro.FullModels
 {
+    using System = global::System;
     #pragma warning disable 1591
 
     /// <param name="cargoNumber">ProductItemInfo.cargoNumber</param>

@@ -1,7 +1,6 @@
-using System = global::System;
-
 namespace DalreTro.FullModels
 {
+    using System = global::System;
     /// <summary>
     /// Inner data for closing a goods receipt. It carries only a nullable success flag.
     /// </summary>

@@ -1,7 +1,6 @@
-using System = global::System;
-
 namespace DalreTro.FullModels
 {
+    using System = global::System;
     /// <summary>
     /// Inner data of a goods-receipt completion, nested under the outer result's Data.
     /// </summary>

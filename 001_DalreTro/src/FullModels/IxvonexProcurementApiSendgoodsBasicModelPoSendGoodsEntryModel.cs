@@ -1,7 +1,6 @@
-using System = global::System;
-
 namespace DalreTro.FullModels
 {
+    using System = global::System;
     /// <summary>
     /// A single line entry of a shipping note, listed in the note's EntryList. Every field is
     /// nullable and is omitted when null, so partial entries serialise without placeholder values.

@@ -1,7 +1,6 @@
-using System = global::System;
-
 namespace DalreTro.FullModels
 {
+    using System = global::System;
     /// <summary>
     /// Shipping note with its line entries. Each property is nullable and skipped when null, so a
     /// partially filled note serialises without placeholder values.

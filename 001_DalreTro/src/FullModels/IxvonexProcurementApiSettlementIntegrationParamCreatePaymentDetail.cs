@@ -1,7 +1,6 @@
-using System = global::System;
-
 namespace DalreTro.FullModels
 {
+    using System = global::System;
     /// <summary>
     /// One line of a payment request, carried inside the Details collection of the pay parameter.
     /// </summary>

@@ -1,7 +1,6 @@
-using System = global::System;
-
 namespace DalreTro.FullModels
 {
+    using System = global::System;
     #pragma warning disable 1591
 
     /// <param name="buyerRateStatus">买家的评论状态 0:未评论  ；1：评论</param>

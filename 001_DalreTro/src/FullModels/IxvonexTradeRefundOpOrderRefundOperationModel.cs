@@ -1,3 +1,4 @@
+using DalreTro.StandardModels;
 namespace DalreTro.FullModels
 {
     using System = global::System;

@@ -1,7 +1,6 @@
-using System = global::System;
-
 namespace DalreTro.FullModels
 {
+    using System = global::System;
     /// <summary>
     /// Leads query result. The payload comes back as a raw string and is not parsed into a typed
     /// object here.

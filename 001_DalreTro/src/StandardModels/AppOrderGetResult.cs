@@ -1,3 +1,4 @@
+using DalreTro.FullModels;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -1,3 +1,4 @@
+using DalreTro.FullModels;
 namespace DalreTro.StandardModels
 {
     using Newtonsoft.Json;
