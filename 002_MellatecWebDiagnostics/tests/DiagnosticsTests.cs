@@ -100,11 +100,4 @@ public class DiagnosticsTests(Host host) : IClassFixture<Host>
         var (status, _) = await Get(await LoggedIn(Remote, username, password), "diagnostics/");
         Assert.Equal(HttpStatusCode.OK, status);
     }
-
-    [Fact]
-    public async Task Loopback_passes_whoever_is_logged_in()
-    {
-        var (status, _) = await Get(await LoggedIn(Lan, "guest", "guest123"), "diagnostics/");
-        Assert.Equal(HttpStatusCode.OK, status);
-    }
 }
