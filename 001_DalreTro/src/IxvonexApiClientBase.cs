@@ -77,47 +77,27 @@ namespace DalreTro
                 return text;
             }
 
-            if (value is System.Enum)
-            {
-                var name = System.Enum.GetName(value.GetType(), value);
-                if (name != null)
-                {
-                    var field = System.Reflection.IntrospectionExtensions.GetTypeInfo(value.GetType()).GetDeclaredField(name);
-                    if (field != null)
-                    {
-                        var attribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute(field, typeof(System.Runtime.Serialization.EnumMemberAttribute))
-                            as System.Runtime.Serialization.EnumMemberAttribute;
-                        if (attribute != null)
-                        {
-                            return attribute.Value != null ? attribute.Value : name;
-                        }
-                    }
-                }
-                return System.Convert.ToString(System.Convert.ChangeType(value, System.Enum.GetUnderlyingType(value.GetType()), cultureInfo), cultureInfo);
-            }
-            else if (value is bool)
+            if (value is bool)
             {
                 return System.Convert.ToString((bool)value, cultureInfo).ToLowerInvariant();
             }
-            else if (value is byte[])
+
+            if (value is byte[])
             {
                 return System.Convert.ToBase64String((byte[])value);
             }
-            else if (value is System.DateTimeOffset)
+
+            if (value is System.DateTimeOffset)
             {
                 return ((System.DateTimeOffset)value).ToString("yyyy-MM-dd'T'HH:mm:ss.fffzzz", cultureInfo);
             }
-            else if (value is System.DateTime)
-            {
-                return ((System.DateTime)value).ToString("yyyy-MM-dd'T'HH:mm:ss.fff", cultureInfo);
-            }
-            else if (value is System.Collections.IEnumerable || !System.Reflection.IntrospectionExtensions.GetTypeInfo(value.GetType()).IsPrimitive && !(value is decimal) && !(value is System.Guid))
+
+            if (value is System.Collections.IEnumerable || !System.Reflection.IntrospectionExtensions.GetTypeInfo(value.GetType()).IsPrimitive)
             {
                 return Newtonsoft.Json.JsonConvert.SerializeObject(value, JsonSerializerSettings);
             }
 
-            var result = System.Convert.ToString(value, cultureInfo);
-            return result == null ? "" : result;
+            return System.Convert.ToString(value, cultureInfo);
         }
     }
 }
