@@ -14,6 +14,26 @@ namespace Mellatec.Web.Diagnostics.Pages
         public abstract void Render(HttpContext context);
 
         /// <summary>
+        /// 渲染名称/值表格
+        /// </summary>
+        protected string RenderKeyValueTable(System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<string, string>> items)
+        {
+            var html = new System.Text.StringBuilder();
+            html.Append("<table>");
+            html.Append("<tbody>");
+            foreach (var item in items)
+            {
+                html.Append("<tr>");
+                html.Append($"<th width='30%'>{item.Key}</th>");
+                html.Append($"<td>{HttpUtility.HtmlEncode(item.Value)}</td>");
+                html.Append("</tr>");
+            }
+            html.Append("</tbody>");
+            html.Append("</table>");
+            return html.ToString();
+        }
+
+        /// <summary>
         /// 渲染完整 HTML 页面
         /// </summary>
         protected void RenderHtml(HttpContext context, string title, string content)

@@ -26,17 +26,7 @@ namespace Mellatec.Web.Diagnostics.Pages
 
             var content = new System.Text.StringBuilder();
             content.Append("<h2>🌐 IIS 信息</h2>");
-            content.Append("<table>");
-            content.Append("<tbody>");
-            foreach (var item in items)
-            {
-                content.Append("<tr>");
-                content.Append($"<th width='30%'>{item.Key}</th>");
-                content.Append($"<td>{HttpUtility.HtmlEncode(item.Value)}</td>");
-                content.Append("</tr>");
-            }
-            content.Append("</tbody>");
-            content.Append("</table>");
+            content.Append(RenderKeyValueTable(items));
 
             // 已加载的 HTTP 模块
             var modules = context.ApplicationInstance.Modules;

@@ -36,17 +36,7 @@ namespace Mellatec.Web.Diagnostics.Pages
 
             var content = new System.Text.StringBuilder();
             content.Append("<h2>🖥️ 服务器信息</h2>");
-            content.Append("<table>");
-            content.Append("<tbody>");
-            foreach (var item in items)
-            {
-                content.Append("<tr>");
-                content.Append($"<th width='30%'>{item.Key}</th>");
-                content.Append($"<td>{HttpUtility.HtmlEncode(item.Value)}</td>");
-                content.Append("</tr>");
-            }
-            content.Append("</tbody>");
-            content.Append("</table>");
+            content.Append(RenderKeyValueTable(items));
 
             RenderHtml(context, "服务器信息", content.ToString());
         }
