@@ -6,10 +6,13 @@ namespace DalreTro.FullModels {
     public partial class CnIxvonexOpenOfficialsiteSeoSetOfferMetaInfosResult
     {
     
+        [JsonProperty("10050")]
         public long? _10050 { get; set; }
     
+        [JsonProperty("10000")]
         public long? _10000 { get; set; }
     
+        [JsonProperty("10020")]
         public long? _10020 { get; set; }
     
     }
