@@ -207,6 +207,9 @@ namespace DalreTro.FullModels
         public string RefundIdForAs { get; set; }
     
         [Newtonsoft.Json.JsonPropertyAttribute("refundStatus", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public string RefundStatus { get; set; }
+    
+        [Newtonsoft.Json.JsonIgnoreAttribute]
         public int? RefundGoodsAmount { get; set; }
     
         [Newtonsoft.Json.JsonPropertyAttribute("remark", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
