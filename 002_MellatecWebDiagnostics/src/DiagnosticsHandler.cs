@@ -109,9 +109,9 @@ namespace Mellatec.Web.Diagnostics
     <div class='error-box'>
         <h1>❌ 500 Internal Server Error</h1>
         <p><strong>错误信息：</strong></p>
-        <pre>{ex.Message}</pre>
+        <pre>{HttpUtility.HtmlEncode(ex.Message)}</pre>
         <p><strong>堆栈跟踪：</strong></p>
-        <pre>{ex.StackTrace}</pre>
+        <pre>{HttpUtility.HtmlEncode(ex.StackTrace)}</pre>
     </div>
 </body>
 </html>");
