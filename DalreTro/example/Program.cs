@@ -1,6 +1,6 @@
 // Drives both clients against the open platform (or its stand-in, stubs/OpenPlatform) and prints
 // what comes back.
-//   dotnet run --project 001_DalreTro/example -- [baseUrl] [appKey]
+//   dotnet run --project DalreTro/example -- [baseUrl] [appKey]
 using System;
 using System.Net.Http;
 using DalreTro;
