@@ -77,19 +77,19 @@ namespace DalreTro
                 return text;
             }
 
-            if (value is bool)
+            if (value is bool flag)
             {
-                return System.Convert.ToString((bool)value, cultureInfo).ToLowerInvariant();
+                return System.Convert.ToString(flag, cultureInfo).ToLowerInvariant();
             }
 
-            if (value is byte[])
+            if (value is byte[] bytes)
             {
-                return System.Convert.ToBase64String((byte[])value);
+                return System.Convert.ToBase64String(bytes);
             }
 
-            if (value is System.DateTimeOffset)
+            if (value is System.DateTimeOffset date)
             {
-                return ((System.DateTimeOffset)value).ToString("yyyy-MM-dd'T'HH:mm:ss.fffzzz", cultureInfo);
+                return date.ToString("yyyy-MM-dd'T'HH:mm:ss.fffzzz", cultureInfo);
             }
 
             if (value is System.Collections.IEnumerable || !System.Reflection.IntrospectionExtensions.GetTypeInfo(value.GetType()).IsPrimitive)
