@@ -25,7 +25,7 @@ public class DiagnosticsTests(Host host) : IClassFixture<Host>
         return (response.StatusCode, await response.Content.ReadAsStringAsync());
     }
 
-    // --- the jobs ---
+    // --- access, pages and online users, through the host ---
 
     [Fact]
     public async Task Access_loopback_passes_another_address_needs_an_allowed_login()
